@@ -4,7 +4,7 @@ using Xunit;
 
 namespace HaLowSupport.Tests
 {
-    public class InterTests
+    public class InteropTests
     {
         [Fact]
         public void ScanResultMarshalsToTheNativeLayout()
